@@ -36,12 +36,12 @@ namespace TelerikQsfTransition
             navigationService.Target = frameContainer;
             navigationService.RootPanel = frameContainer;
 
-            navigationService.Navigate(new FirstPage());
-
             // Reading the width at click time lets the slices match the frame as it is currently
             // laid out.
             exampleTransition.PageWidth = frameContainer.ActualWidth;
             navigationService.Transition = exampleTransition;
+
+            navigationService.Navigate(new FirstPage());
         }
 
         /// <summary>
@@ -53,10 +53,10 @@ namespace TelerikQsfTransition
             navigationService.Target = frameContainer;
             navigationService.RootPanel = frameContainer;
 
-            navigationService.Navigate(new SecondPage());
-
             exampleTransition.PageWidth = frameContainer.ActualWidth;
             navigationService.Transition = exampleTransition;
+
+            navigationService.Navigate(new SecondPage());
         }
 
     }
