@@ -10,7 +10,7 @@ namespace TelerikQsfTransition
         /// These are plain backing fields for the IFrame members. Nothing in this class assigns
         /// them, so each reads null until set from outside.
         /// </summary>
-        string _frameName;
+        string _navigationIdentifier;
         Panel _parentContainer;
         string _title;
 
@@ -21,8 +21,8 @@ namespace TelerikQsfTransition
 
         public string NavigationIdentifier
         {
-            get { return _frameName; }
-            set { _frameName = value; }
+            get { return _navigationIdentifier; }
+            set { _navigationIdentifier = value; }
 
         }
 

@@ -12,15 +12,15 @@ namespace TelerikQsfTransition
         /// These are backing fields for the IFrame members, as in FirstPage. The class sets none of
         /// them, so each stays null until assigned from outside.
         /// </summary>
-        string _frameName;
+        string _navigationIdentifier;
         Panel _parentContainer;
         string _title;
         
 
         public string NavigationIdentifier
         {
-            get { return _frameName; }
-            set { _frameName = value; }
+            get { return _navigationIdentifier; }
+            set { _navigationIdentifier = value; }
         }
 
         public Panel ParentContainer
