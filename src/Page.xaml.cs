@@ -16,18 +16,18 @@ namespace TelerikQsfTransition
 
             // Each slice needs its own Rectangle because an element can have only one parent. Both
             // share a fill with alpha 77 of 255, about 30% opacity.
-            Rectangle curSliceA = new Rectangle()
+            Rectangle sliceA = new Rectangle()
             {
                 Fill = new SolidColorBrush(Color.FromArgb(77, 8, 17, 48))
             };
-            Rectangle curSliceB = new Rectangle()
+            Rectangle sliceB = new Rectangle()
             {
                 Fill = new SolidColorBrush(Color.FromArgb(77, 8, 17, 48))
             };
 
             // ActualWidth is still 0 here because layout has not run yet, so this width is only a
             // starting value.
-            exampleTransition = new ExampleTransition(frameContainer.ActualWidth, frameContainer, curSliceA, curSliceB);
+            exampleTransition = new ExampleTransition(frameContainer.ActualWidth, frameContainer, sliceA, sliceB);
         }
 
         private void Button_Click(object sender, RoutedEventArgs e)
