@@ -15,10 +15,10 @@ namespace TelerikQsfTransition
             set { _targetExamplePage = value; }
         }
 
-        public TransitionEventArgs(FrameworkElement targetExample)
+        public TransitionEventArgs(FrameworkElement targetExamplePage)
             : base()
         {
-            this.TargetExamplePage = targetExample;
+            this.TargetExamplePage = targetExamplePage;
         }
     }
 
